@@ -59,16 +59,9 @@ namespace Tests
         {
             var movimiento = new ReporteMovimientoTaecel
             {
-                Id = 7,
                 idventa = 101,
-                codigoServicio = "TA050",
-                carrie = "Carrier A",
-                descripcion = "Recarga 50",
                 comision = "2.50",
                 fecha = new DateTime(2026, 12, 1, 10, 30, 0),
-                folio = "F-0001",
-                numeroreferencia = "REF-0001",
-                total = 50m,
                 saldofinal = 950.25m
             };
             movimiento.lstPieData.Add(new PieData { name = "Recargas", value = 50m });
